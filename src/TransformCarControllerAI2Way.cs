@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class TransformCarControllerAI2Way : MonoBehaviour {
+
+	// -1: changing to the left lane, +1: to the right, 0: not changing.
+	public int ChangingLane;
+}
