@@ -3,7 +3,6 @@ using Xunit;
 
 public class IndicatorTests
 {
-	// Plays frames of 0.4 s for both lamps; returns what the first one shows after each.
 	static string Blink(MonoBehaviour lamp, MonoBehaviour other, int frames)
 	{
 		string seen="";
@@ -22,6 +21,10 @@ public class IndicatorTests
 		var car=new TransformCarControllerAI { ChangingLane=-1 };
 		var left=new Indicator { car=car, isLeft=true };
 		var right=new Indicator { car=car };
+		left.PlayFrame(0.2f);
+		car.ChangingLane=0;
+		left.PlayFrame(0.1f);
+		car.ChangingLane=-1;
 		Assert.Equal("off on off on ", Blink(left, right, 4));
 		Assert.True(right.renderer.enabled);
 		car.ChangingLane=0;
@@ -34,6 +37,10 @@ public class IndicatorTests
 		var car=new TransformCarControllerAI2Way { ChangingLane=1 };
 		var left=new Indicator2Way { car=car, isLeft=true };
 		var right=new Indicator2Way { car=car };
+		right.PlayFrame(0.2f);
+		car.ChangingLane=0;
+		right.PlayFrame(0.1f);
+		car.ChangingLane=1;
 		Assert.Equal("off on off ", Blink(right, left, 3));
 		Assert.True(left.renderer.enabled);
 	}

@@ -7,6 +7,7 @@ public class Indicator : MonoBehaviour
 	public TransformCarControllerAI car;
 	public bool isLeft;
 	bool blinkMe;
+	int runs;
 
 
 	void Start()
@@ -44,7 +45,8 @@ public class Indicator : MonoBehaviour
 	public IEnumerator IndicatorBlink()
 	{
 		bool State=true;
-		while(blinkMe)
+		int run=++runs;
+		while(blinkMe && run==runs)
 		{
 			// State starts true, so the first toggle hides the lamp, then it flips every 0.4 s.
 			State=!State;

@@ -6,6 +6,7 @@ public class Indicator2Way : MonoBehaviour {
 	public TransformCarControllerAI2Way car;
 	public bool isLeft;
 	bool blinkMe;
+	int runs;
 
 	void Start()
 	{
@@ -43,7 +44,8 @@ public class Indicator2Way : MonoBehaviour {
 	{
 		// Starting true makes the first toggle turn the lamp off; it flips every 0.4 s after that.
 		bool State=true;
-		while(blinkMe)
+		int run=++runs;
+		while(blinkMe && run==runs)
 		{
 			State=!State;
 			renderer.enabled=State;

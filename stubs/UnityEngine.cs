@@ -15,7 +15,6 @@ namespace UnityEngine
 	{
 		public Renderer renderer=new Renderer();
 		float time;
-		// Each running coroutine, with the time its wait is over.
 		List<(IEnumerator routine, float at)> coroutines=new();
 
 		object Call(string name)
